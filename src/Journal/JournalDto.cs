@@ -89,3 +89,39 @@ public sealed class PostableAccountDto
     public AccountTypeEnum AccountType { get; set; }
     public AccountDefaultTypeEnum DefaultType { get; set; }
 }
+
+/// <summary>
+/// Read shape of a journal entry: its id plus the fields of CreateJournalDto.
+/// </summary>
+public sealed class JournalDto
+{
+    public Guid Id { get; set; }
+    public Guid AccountId { get; set; }
+    public DateTime RequestDate { get; set; }
+    public decimal? Debit { get; set; }
+    public decimal? Credit { get; set; }
+    public decimal? ForeignCurrencyDebit { get; set; }
+    public decimal? ForeignCurrencyCredit { get; set; }
+    public string? Notes { get; set; }
+    public string? ReferenceId { get; set; }
+    public decimal ExchangeRate { get; set; }
+    public Guid? OrderId { get; set; }
+    public Guid? OriginalJournalId { get; set; }
+    public Guid? UserShiftId { get; set; }
+    public TransactionTypeEnum TransactionType { get; set; }
+    public EntryTypeEnum EntryType { get; set; }
+    public JournalStatusEnum Status { get; set; }
+    public Guid? BranchId { get; set; }
+    public JournalPartyType? PartyType { get; set; }
+    public Guid? PartyId { get; set; }
+    public DateTime? ServiceMonth { get; set; }
+}
+
+public sealed class JournalGetListDto : PagedAndSortedResultRequestDto
+{
+    public Guid? AccountId { get; set; }
+    public string? ReferenceId { get; set; }
+    public JournalStatusEnum? Status { get; set; }
+    public DateTime? RequestDateFrom { get; set; }
+    public DateTime? RequestDateTo { get; set; }
+}

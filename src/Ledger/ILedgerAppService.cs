@@ -1,5 +1,5 @@
 /*
- * Read-only ledger access: one by Guid, or a paged filtered list.
+ * Ledger access: read one by Guid or a paged filtered list, and create; no update or delete.
  */
 namespace RenneVel.GeneralLedger.Ledger;
 
@@ -7,4 +7,5 @@ public interface ILedgerAppService : IApplicationService
 {
     Task<ResultDto<LedgerDto>> GetAsync(Guid id);
     Task<ResultDto<PagedResultDto<LedgerDto>>> GetListAsync(LedgerGetListDto input);
+    Task<ResultDto<LedgerDto>> CreateAsync(CreateLedgerDto input);
 }

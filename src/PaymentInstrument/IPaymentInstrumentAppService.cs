@@ -3,8 +3,6 @@
  * by id, and create and update, each answer wrapped in ResultDto. Settlement accounts are queried
  * for one instrument type at a time, which the caller must supply as a PaymentInstrumentTypeEnum.
  */
-using Melteria.Shared.Application.Dtos;
-using Melteria.Shared.Application.Services;
 using Melteria.Shared.Common;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
