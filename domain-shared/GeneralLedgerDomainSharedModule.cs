@@ -16,7 +16,7 @@ public class GeneralLedgerDomainSharedModule : AbpModule
     {
         Configure<AbpVirtualFileSystemOptions>(options =>
         {
-            options.FileSets.AddEmbedded<GeneralLedgerDomainSharedModule>();
+            options.FileSets.AddEmbedded<GeneralLedgerDomainSharedModule>("RenneVel.GeneralLedger");
         });
 
         Configure<AbpLocalizationOptions>(options =>
