@@ -36,7 +36,7 @@ public class ContractTests : IClassFixture<GeneralLedgerModuleFixture>
         Assert.Equal(new[] { "Arabic Name is required.", "English Name is required." }, accountErrors.Select(e => e.ErrorMessage).OrderBy(m => m));
 
         var nodeErrors = await validator.GetErrorsAsync(new CreateAccountNodeInput { Code = "1000", ArabicName = null!, EnglishName = null! });
-        Assert.Equal(new[] { AccountErrorCodes.AccountArabicNameRequired, AccountErrorCodes.AccountArabicNameRequired }, nodeErrors.Select(e => e.ErrorMessage));
+        Assert.Equal(new[] { AccountErrorCodes.AccountEnglishNameRequired, AccountErrorCodes.AccountArabicNameRequired }, nodeErrors.Select(e => e.ErrorMessage));
 
         Assert.Empty(await validator.GetErrorsAsync(new CreateAccountDto { Code = "1000", ArabicName = "نقد", EnglishName = "Cash" }));
     }

@@ -17,10 +17,10 @@ public sealed class CreateAccountNodeInput
     /// <summary>
     /// A failed check reports the shared error code constant as its message, not literal text.
     /// </summary>
-    [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]
+    [Required(ErrorMessage = AccountErrorCodes.AccountCodeRequired)]
     public string Code { get; set; } = default!;
 
-    [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]
+    [Required(ErrorMessage = AccountErrorCodes.AccountEnglishNameRequired)]
     public string EnglishName { get; set; } = default!;
 
     [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]

@@ -11,10 +11,10 @@ public sealed class UpdateAccountNodeInput
 {
     public Guid? ParentId { get; set; }
 
-    [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]
+    [Required(ErrorMessage = AccountErrorCodes.AccountCodeRequired)]
     public string Code { get; set; } = default!;
 
-    [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]
+    [Required(ErrorMessage = AccountErrorCodes.AccountEnglishNameRequired)]
     public string EnglishName { get; set; } = default!;
 
     [Required(ErrorMessage = AccountErrorCodes.AccountArabicNameRequired)]

@@ -51,6 +51,9 @@ public sealed class CreateJournalDto
     public bool KeepDimensions { get; set; }
 }
 
+/// <summary>
+/// Every field is nullable, so a caller may send any subset.
+/// </summary>
 public sealed class UpdateJournalDto
 {
     public Guid? AccountId { get; set; }
