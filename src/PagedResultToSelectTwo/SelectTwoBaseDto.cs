@@ -58,7 +58,6 @@ namespace RenneVel.GeneralLedger.PagedResultToSelectTwo
 
         public SelectTwoDto(TId id) : base(id)
         {
-            this.Id = id;
         }
     }
 }
